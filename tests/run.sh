@@ -1,0 +1,23 @@
+#!/usr/bin/env bash
+# Serves the site, checks each job through it, and prints 'N passed, N failed'.
+set -o pipefail
+cd "$(dirname "$0")/.."
+setsid bash serve.sh > /tmp/sitemap-serve.log 2>&1 &
+server=$!
+trap 'kill -- -$server' EXIT
+get() { curl -sf "http://127.0.0.1:8080/$1"; }
+for i in $(seq 60); do get sys_sitemap.aspx > /dev/null && break; sleep 1; done
+
+site_map_shows_its_nodes_as_links() {
+    local page node
+    page=$(get sys_sitemap.aspx | sed 's/ style="[^"]*"//g') || return 1
+    while read -r node; do grep -qF "$node" <<< "$page" || return 1; done \
+        < <(sed -n 's/.*url="~\([^"]*\)" title="\([^"]*\)".*/href="\1">\2<\/a>/p' src/Web.sitemap)
+}
+
+passed=0 failed=0
+for test in site_map_shows_its_nodes_as_links; do
+    if $test; then passed=$((passed + 1)); else failed=$((failed + 1)); echo "FAILED: $test"; fi
+done
+echo "$passed passed, $failed failed"
+[ $failed = 0 ]
