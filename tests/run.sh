@@ -15,8 +15,15 @@ site_map_shows_its_nodes_as_links() {
         < <(sed -n 's/.*url="~\([^"]*\)" title="\([^"]*\)".*/href="\1">\2<\/a>/p' src/Web.sitemap)
 }
 
+sel_opens_the_configured_address() {
+    get 'sys_sitemap.aspx?Sel=Other1' | grep -qF "window.open('http://other1.example.com/')" &&
+    get 'sys_sitemap.aspx?Sel=Other2' | grep -qF "window.open('http://other2.example.com/')" &&
+    get 'sys_sitemap.aspx?Sel=other1' | grep -qF "window.open('')" &&
+    ! get sys_sitemap.aspx | grep -q 'window.open'
+}
+
 passed=0 failed=0
-for test in site_map_shows_its_nodes_as_links; do
+for test in site_map_shows_its_nodes_as_links sel_opens_the_configured_address; do
     if $test; then passed=$((passed + 1)); else failed=$((failed + 1)); echo "FAILED: $test"; fi
 done
 echo "$passed passed, $failed failed"
