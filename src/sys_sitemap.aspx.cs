@@ -63,10 +63,8 @@ public partial class SYS_sitemap : System.Web.UI.Page
                         found = null;
                     }
                 }
-                else
                 {
-                    // Only controls that are not of type T are searched inside, so a control of
-                    // type T with a different ID hides any matches nested within it.
+                    // Every control is searched inside, so a match nested within any child is found.
                     found = FindControl<T>(activeControl, id);
                     if (found != null)
                     {
