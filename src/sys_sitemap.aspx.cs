@@ -94,7 +94,7 @@ public partial class SYS_sitemap : System.Web.UI.Page
     {
         // The script is registered under a fixed key for this page type, so only the first alert
         // per request is emitted.
-        ScriptManager.RegisterStartupScript((Page)this, this.GetType(), "ALERT", "alert('" + mesg + "');", true);
+        ScriptManager.RegisterStartupScript(this, this.GetType(), "ALERT", "alert('" + mesg + "');", true);
     }
     #endregion
 
