@@ -49,7 +49,7 @@ public partial class SYS_sitemap : System.Web.UI.Page
                 Control activeControl = startingControl.Controls[i];
                 if (activeControl is T)
                 {
-                    found = startingControl.Controls[i] as T;
+                    found = activeControl as T;
 
                     // The ID match ignores case. The result is null when nothing matches.
                     if (String.Compare(id, found.ID, true) == 0)
