@@ -63,15 +63,12 @@ public partial class SYS_sitemap : System.Web.UI.Page
                         found = null;
                     }
                 }
+                // Every control is searched inside, so a match nested within any child is found.
+                found = FindControl<T>(activeControl, id);
+                if (found != null)
                 {
-                    // Every control is searched inside, so a match nested within any child is found.
-                    found = FindControl<T>(activeControl, id);
-                    if (found != null)
-                    {
-                        break;
-                    }
+                    break;
                 }
-
             }
         }
         return found;
