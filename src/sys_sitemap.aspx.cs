@@ -98,16 +98,16 @@ public partial class SYS_sitemap : System.Web.UI.Page
     protected void Page_Load(object sender, EventArgs e)
     {
         mainfunc mf = new mainfunc();
-        string Return_Url = mf.ISDBNULLT(Request.QueryString["Sel"]);
-        if (Return_Url.Length > 0)
+        string sel = mf.ISDBNULLT(Request.QueryString["Sel"]);
+        if (sel.Length > 0)
         {
             string w_url = string.Empty;
             // The match is case-sensitive, so "other1" selects neither setting.
-            if (Return_Url.Equals("Other1"))
+            if (sel.Equals("Other1"))
             {
                 w_url = WebConfigurationManager.AppSettings["OTHER1URL"];
             }
-            if (Return_Url.Equals("Other2"))
+            if (sel.Equals("Other2"))
             {
                 w_url = WebConfigurationManager.AppSettings["OTHER2URL"];
             }
